@@ -1,5 +1,4 @@
 using Data.Sql;
-using Data.Sql.Attribute;
 using System;
 using Data.CategoryManagement.Common;
 using System.ComponentModel.DataAnnotations.Schema;
